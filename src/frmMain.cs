@@ -11,7 +11,70 @@ namespace Xam17G_S
 	public partial class frmMain : System.Windows.Forms.Form
 	{
 
+		public frmMain()
+		{
+			InitializeComponent();
+		}
+
 		#region Windows フォーム デザイナーで生成されたコード 
+
+		private System.Windows.Forms.Button _btnDaigakuA;
+		private System.Windows.Forms.Label _lblDaigaku50;
+		private System.Windows.Forms.Label _Label44;
+		private System.Windows.Forms.Label _Label43;
+		private System.Windows.Forms.ListBox _lboxJKTiiki;
+		private System.Windows.Forms.Panel _pnlTiiki;
+		private System.Windows.Forms.Button _btnTiiki鹿児島;
+		private System.Windows.Forms.Button _btnTiiki沖縄;
+		private System.Windows.Forms.Button _btnTiiki宮崎;
+		private System.Windows.Forms.Button _btnTiiki大分;
+		private System.Windows.Forms.Button _btnTiiki熊本;
+		private System.Windows.Forms.Button _btnTiiki長崎;
+		private System.Windows.Forms.Button _btnTiiki佐賀;
+		private System.Windows.Forms.Button _btnTiiki福岡;
+		private System.Windows.Forms.Button _btnTiiki高知;
+		private System.Windows.Forms.Button _btnTiiki愛媛;
+		private System.Windows.Forms.Button _btnTiiki香川;
+		private System.Windows.Forms.Button _btnTiiki徳島;
+		private System.Windows.Forms.Button _btnTiiki山口;
+		private System.Windows.Forms.Button _btnTiiki広島;
+		private System.Windows.Forms.Button _btnTiiki岡山;
+		private System.Windows.Forms.Button _btnTiiki島根;
+		private System.Windows.Forms.Button _btnTiiki鳥取;
+		private System.Windows.Forms.Button _btnTiiki和歌山;
+		private System.Windows.Forms.Button _btnTiiki奈良;
+		private System.Windows.Forms.Button _btnTiiki兵庫;
+		private System.Windows.Forms.Button _btnTiiki大阪;
+		private System.Windows.Forms.Button _btnTiiki京都;
+		private System.Windows.Forms.Button _btnTiiki滋賀;
+		private System.Windows.Forms.Button _btnTiiki三重;
+		private System.Windows.Forms.Button _btnTiiki愛知;
+		private System.Windows.Forms.Button _btnTiiki静岡;
+		private System.Windows.Forms.Button _btnTiiki岐阜;
+		private System.Windows.Forms.Button _btnTiiki長野;
+		private System.Windows.Forms.Button _btnTiiki山梨;
+		private System.Windows.Forms.Button _btnTiiki福井;
+		private System.Windows.Forms.Button _btnTiiki石川;
+		private System.Windows.Forms.Button _btnTiiki富山;
+		private System.Windows.Forms.Button _btnTiiki新潟;
+		private System.Windows.Forms.Button _btnTiiki神奈川;
+		private System.Windows.Forms.Button _btnTiiki東京;
+		private System.Windows.Forms.Button _btnTiiki千葉;
+		private System.Windows.Forms.Button _btnTiiki埼玉;
+		private System.Windows.Forms.Button _btnTiiki群馬;
+		private System.Windows.Forms.Button _btnTiiki栃木;
+		private System.Windows.Forms.Button _btnTiiki茨城;
+		private System.Windows.Forms.Button _btnTiiki山形;
+		private System.Windows.Forms.Button _btnTiiki福島;
+		private System.Windows.Forms.Button _btnTiiki宮城;
+		private System.Windows.Forms.Button _btnTiiki岩手;
+		private System.Windows.Forms.Button _btnTiiki秋田;
+		private System.Windows.Forms.Button _btnTiiki青森;
+		private System.Windows.Forms.Button _btnTiiki北海道;
+		private System.Windows.Forms.Label _lblTiiki;
+		private System.Windows.Forms.CheckBox _chkJKNendo2016;
+		private System.Windows.Forms.Button _btnJKOption;
+		private System.Windows.Forms.CheckBox _chkJKNendo2017;
 
 		/// <summary>
 		/// Assigning this property also moves the Click subscription. The handler is detached from
@@ -1387,6 +1450,371 @@ namespace Xam17G_S
 				_chkJKNendo2017 = value;
 			}
 		}
+
+		private void InitializeComponent()
+		{
+			this.btnDaigakuA = new System.Windows.Forms.Button();
+			this.lblDaigaku50 = new System.Windows.Forms.Label();
+			this.Label44 = new System.Windows.Forms.Label();
+			this.Label43 = new System.Windows.Forms.Label();
+			this.lboxJKTiiki = new System.Windows.Forms.ListBox();
+			this.pnlTiiki = new System.Windows.Forms.Panel();
+			this.lblTiiki = new System.Windows.Forms.Label();
+			this.chkJKNendo2016 = new System.Windows.Forms.CheckBox();
+			this.btnJKOption = new System.Windows.Forms.Button();
+			this.chkJKNendo2017 = new System.Windows.Forms.CheckBox();
+			this.MenuTResultExp = new System.Windows.Forms.MenuItem();
+			System.Windows.Forms.MenuItem MenuFile = new System.Windows.Forms.MenuItem();
+			this.pnlTiiki.SuspendLayout();
+			this.SuspendLayout();
+			//
+			// Label43
+			//
+			this.Label43.Location = new System.Drawing.Point(12, 12);
+			this.Label43.Name = "Label43";
+			this.Label43.Size = new System.Drawing.Size(120, 18);
+			this.Label43.Text = "大学（50音）";
+			//
+			// btnDaigakuA
+			//
+			this.btnDaigakuA.Location = new System.Drawing.Point(12, 34);
+			this.btnDaigakuA.Name = "btnDaigakuA";
+			this.btnDaigakuA.Size = new System.Drawing.Size(36, 28);
+			this.btnDaigakuA.Text = "あ";
+			//
+			// lblDaigaku50
+			//
+			this.lblDaigaku50.Location = new System.Drawing.Point(56, 40);
+			this.lblDaigaku50.Name = "lblDaigaku50";
+			this.lblDaigaku50.Size = new System.Drawing.Size(76, 18);
+			this.lblDaigaku50.Text = "";
+			//
+			// Label44
+			//
+			this.Label44.Location = new System.Drawing.Point(12, 74);
+			this.Label44.Name = "Label44";
+			this.Label44.Size = new System.Drawing.Size(120, 18);
+			this.Label44.Text = "年度";
+			//
+			// chkJKNendo2016
+			//
+			this.chkJKNendo2016.Location = new System.Drawing.Point(12, 94);
+			this.chkJKNendo2016.Name = "chkJKNendo2016";
+			this.chkJKNendo2016.Size = new System.Drawing.Size(64, 22);
+			this.chkJKNendo2016.Text = "2016";
+			//
+			// chkJKNendo2017
+			//
+			this.chkJKNendo2017.Location = new System.Drawing.Point(80, 94);
+			this.chkJKNendo2017.Name = "chkJKNendo2017";
+			this.chkJKNendo2017.Size = new System.Drawing.Size(64, 22);
+			this.chkJKNendo2017.Text = "2017";
+			//
+			// lblTiiki
+			//
+			this.lblTiiki.Location = new System.Drawing.Point(12, 126);
+			this.lblTiiki.Name = "lblTiiki";
+			this.lblTiiki.Size = new System.Drawing.Size(120, 18);
+			this.lblTiiki.Text = "地域";
+			//
+			// lboxJKTiiki
+			//
+			this.lboxJKTiiki.Location = new System.Drawing.Point(12, 146);
+			this.lboxJKTiiki.Name = "lboxJKTiiki";
+			this.lboxJKTiiki.Size = new System.Drawing.Size(132, 160);
+			//
+			// btnJKOption
+			//
+			this.btnJKOption.Location = new System.Drawing.Point(12, 314);
+			this.btnJKOption.Name = "btnJKOption";
+			this.btnJKOption.Size = new System.Drawing.Size(100, 28);
+			this.btnJKOption.Text = "オプション";
+			//
+			// pnlTiiki
+			//
+			this.pnlTiiki.Visible = false;
+			this.pnlTiiki.Location = new System.Drawing.Point(156, 12);
+			this.pnlTiiki.Name = "pnlTiiki";
+			this.pnlTiiki.Size = new System.Drawing.Size(548, 196);
+			this.btnTiiki北海道 = this.CreateTiikiButton("北海道");
+			this.btnTiiki青森 = this.CreateTiikiButton("青森");
+			this.btnTiiki岩手 = this.CreateTiikiButton("岩手");
+			this.btnTiiki宮城 = this.CreateTiikiButton("宮城");
+			this.btnTiiki秋田 = this.CreateTiikiButton("秋田");
+			this.btnTiiki山形 = this.CreateTiikiButton("山形");
+			this.btnTiiki福島 = this.CreateTiikiButton("福島");
+			this.btnTiiki茨城 = this.CreateTiikiButton("茨城");
+			this.btnTiiki栃木 = this.CreateTiikiButton("栃木");
+			this.btnTiiki群馬 = this.CreateTiikiButton("群馬");
+			this.btnTiiki埼玉 = this.CreateTiikiButton("埼玉");
+			this.btnTiiki千葉 = this.CreateTiikiButton("千葉");
+			this.btnTiiki東京 = this.CreateTiikiButton("東京");
+			this.btnTiiki神奈川 = this.CreateTiikiButton("神奈川");
+			this.btnTiiki新潟 = this.CreateTiikiButton("新潟");
+			this.btnTiiki富山 = this.CreateTiikiButton("富山");
+			this.btnTiiki石川 = this.CreateTiikiButton("石川");
+			this.btnTiiki福井 = this.CreateTiikiButton("福井");
+			this.btnTiiki山梨 = this.CreateTiikiButton("山梨");
+			this.btnTiiki長野 = this.CreateTiikiButton("長野");
+			this.btnTiiki岐阜 = this.CreateTiikiButton("岐阜");
+			this.btnTiiki静岡 = this.CreateTiikiButton("静岡");
+			this.btnTiiki愛知 = this.CreateTiikiButton("愛知");
+			this.btnTiiki三重 = this.CreateTiikiButton("三重");
+			this.btnTiiki滋賀 = this.CreateTiikiButton("滋賀");
+			this.btnTiiki京都 = this.CreateTiikiButton("京都");
+			this.btnTiiki大阪 = this.CreateTiikiButton("大阪");
+			this.btnTiiki兵庫 = this.CreateTiikiButton("兵庫");
+			this.btnTiiki奈良 = this.CreateTiikiButton("奈良");
+			this.btnTiiki和歌山 = this.CreateTiikiButton("和歌山");
+			this.btnTiiki鳥取 = this.CreateTiikiButton("鳥取");
+			this.btnTiiki島根 = this.CreateTiikiButton("島根");
+			this.btnTiiki岡山 = this.CreateTiikiButton("岡山");
+			this.btnTiiki広島 = this.CreateTiikiButton("広島");
+			this.btnTiiki山口 = this.CreateTiikiButton("山口");
+			this.btnTiiki徳島 = this.CreateTiikiButton("徳島");
+			this.btnTiiki香川 = this.CreateTiikiButton("香川");
+			this.btnTiiki愛媛 = this.CreateTiikiButton("愛媛");
+			this.btnTiiki高知 = this.CreateTiikiButton("高知");
+			this.btnTiiki福岡 = this.CreateTiikiButton("福岡");
+			this.btnTiiki佐賀 = this.CreateTiikiButton("佐賀");
+			this.btnTiiki長崎 = this.CreateTiikiButton("長崎");
+			this.btnTiiki熊本 = this.CreateTiikiButton("熊本");
+			this.btnTiiki大分 = this.CreateTiikiButton("大分");
+			this.btnTiiki宮崎 = this.CreateTiikiButton("宮崎");
+			this.btnTiiki鹿児島 = this.CreateTiikiButton("鹿児島");
+			this.btnTiiki沖縄 = this.CreateTiikiButton("沖縄");
+			//
+			// MenuTResultExp
+			//
+			this.MenuTResultExp.Text = "結果エクスポート(&E)...";
+			MenuFile.MenuItems.Add(this.MenuTResultExp);
+			MenuFile.Text = "ファイル(&F)";
+			//
+			// frmMain
+			//
+			this.ClientSize = new System.Drawing.Size(716, 354);
+			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.Label43, this.btnDaigakuA, this.lblDaigaku50, this.Label44, this.chkJKNendo2016, this.chkJKNendo2017, this.lblTiiki, this.lboxJKTiiki, this.btnJKOption, this.pnlTiiki });
+			this.Menu = new System.Windows.Forms.MainMenu(new System.Windows.Forms.MenuItem[] { MenuFile });
+			this.Name = "frmMain";
+			this.Text = "Xam17G_S";
+			this.pnlTiiki.ResumeLayout(false);
+			this.ResumeLayout(false);
+		}
+
+		/// <summary>
+		/// 都道府県のボタンを作り、北海道から順に pnlTiiki の 8 列の格子に置く。
+		/// </summary>
+		private System.Windows.Forms.Button CreateTiikiButton(string tiiki)
+		{
+			int index = this.pnlTiiki.Controls.Count;
+			System.Windows.Forms.Button button = new System.Windows.Forms.Button();
+			button.Location = new System.Drawing.Point(4 + index % 8 * 68, 4 + index / 8 * 32);
+			button.Name = "btnTiiki" + tiiki;
+			button.Size = new System.Drawing.Size(64, 28);
+			button.Text = tiiki;
+			this.pnlTiiki.Controls.Add(button);
+			return button;
+		}
 		#endregion
+
+		private void btnDaigakuA_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnJKOption_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki北海道_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki青森_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki岩手_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki宮城_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki秋田_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki山形_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki福島_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki茨城_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki栃木_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki群馬_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki埼玉_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki千葉_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki東京_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki神奈川_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki新潟_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki富山_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki石川_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki福井_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki山梨_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki長野_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki岐阜_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki静岡_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki愛知_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki三重_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki滋賀_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki京都_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki大阪_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki兵庫_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki奈良_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki和歌山_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki鳥取_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki島根_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki岡山_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki広島_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki山口_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki徳島_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki香川_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki愛媛_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki高知_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki福岡_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki佐賀_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki長崎_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki熊本_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki大分_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki宮崎_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki鹿児島_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void btnTiiki沖縄_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void MenuTResultExp_Click(object sender, System.EventArgs e)
+		{
+		}
 	}
 }
