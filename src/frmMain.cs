@@ -1623,194 +1623,255 @@ namespace Xam17G_S
 
 		private void btnJKOption_Click(object sender, System.EventArgs e)
 		{
+			pnlTiiki.Visible = !pnlTiiki.Visible;
+		}
+
+		/// <summary>
+		/// 地域を条件の一覧 lboxJKTiiki の最後に加えて選択する。一覧にある地域は選択だけする。
+		/// </summary>
+		private void AddTiiki(string tiiki)
+		{
+			int index = lboxJKTiiki.Items.IndexOf(tiiki);
+			if (index < 0)
+			{
+				index = lboxJKTiiki.Items.Add(tiiki);
+			}
+			lboxJKTiiki.SelectedIndex = index;
 		}
 
 		private void btnTiiki北海道_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("北海道");
 		}
 
 		private void btnTiiki青森_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("青森");
 		}
 
 		private void btnTiiki岩手_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("岩手");
 		}
 
 		private void btnTiiki宮城_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("宮城");
 		}
 
 		private void btnTiiki秋田_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("秋田");
 		}
 
 		private void btnTiiki山形_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("山形");
 		}
 
 		private void btnTiiki福島_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("福島");
 		}
 
 		private void btnTiiki茨城_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("茨城");
 		}
 
 		private void btnTiiki栃木_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("栃木");
 		}
 
 		private void btnTiiki群馬_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("群馬");
 		}
 
 		private void btnTiiki埼玉_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("埼玉");
 		}
 
 		private void btnTiiki千葉_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("千葉");
 		}
 
 		private void btnTiiki東京_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("東京");
 		}
 
 		private void btnTiiki神奈川_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("神奈川");
 		}
 
 		private void btnTiiki新潟_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("新潟");
 		}
 
 		private void btnTiiki富山_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("富山");
 		}
 
 		private void btnTiiki石川_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("石川");
 		}
 
 		private void btnTiiki福井_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("福井");
 		}
 
 		private void btnTiiki山梨_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("山梨");
 		}
 
 		private void btnTiiki長野_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("長野");
 		}
 
 		private void btnTiiki岐阜_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("岐阜");
 		}
 
 		private void btnTiiki静岡_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("静岡");
 		}
 
 		private void btnTiiki愛知_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("愛知");
 		}
 
 		private void btnTiiki三重_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("三重");
 		}
 
 		private void btnTiiki滋賀_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("滋賀");
 		}
 
 		private void btnTiiki京都_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("京都");
 		}
 
 		private void btnTiiki大阪_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("大阪");
 		}
 
 		private void btnTiiki兵庫_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("兵庫");
 		}
 
 		private void btnTiiki奈良_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("奈良");
 		}
 
 		private void btnTiiki和歌山_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("和歌山");
 		}
 
 		private void btnTiiki鳥取_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("鳥取");
 		}
 
 		private void btnTiiki島根_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("島根");
 		}
 
 		private void btnTiiki岡山_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("岡山");
 		}
 
 		private void btnTiiki広島_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("広島");
 		}
 
 		private void btnTiiki山口_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("山口");
 		}
 
 		private void btnTiiki徳島_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("徳島");
 		}
 
 		private void btnTiiki香川_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("香川");
 		}
 
 		private void btnTiiki愛媛_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("愛媛");
 		}
 
 		private void btnTiiki高知_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("高知");
 		}
 
 		private void btnTiiki福岡_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("福岡");
 		}
 
 		private void btnTiiki佐賀_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("佐賀");
 		}
 
 		private void btnTiiki長崎_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("長崎");
 		}
 
 		private void btnTiiki熊本_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("熊本");
 		}
 
 		private void btnTiiki大分_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("大分");
 		}
 
 		private void btnTiiki宮崎_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("宮崎");
 		}
 
 		private void btnTiiki鹿児島_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("鹿児島");
 		}
 
 		private void btnTiiki沖縄_Click(object sender, System.EventArgs e)
 		{
+			AddTiiki("沖縄");
 		}
 
 		private void MenuTResultExp_Click(object sender, System.EventArgs e)

@@ -28,5 +28,23 @@ namespace Xam17G_S.Tests
 				Assert.False(form.pnlTiiki.Visible);
 			}
 		}
+
+		[Fact]
+		public void PrefectureButtonsListEachRegionOnceInClickOrder()
+		{
+			using (frmMain form = new frmMain())
+			{
+				form.Show();
+				form.btnJKOption.PerformClick();
+				Assert.True(form.pnlTiiki.Visible);
+				form.btnTiiki東京.PerformClick();
+				form.btnTiiki大阪.PerformClick();
+				form.btnTiiki東京.PerformClick();
+				Assert.Equal(new object[] { "東京", "大阪" }, form.lboxJKTiiki.Items.Cast<object>().ToArray());
+				Assert.Equal("東京", form.lboxJKTiiki.SelectedItem);
+				form.btnJKOption.PerformClick();
+				Assert.False(form.pnlTiiki.Visible);
+			}
+		}
 	}
 }
