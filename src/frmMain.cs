@@ -1617,8 +1617,15 @@ namespace Xam17G_S
 		}
 		#endregion
 
+		/// <summary>
+		/// 大学の条件: よみの頭の文字がこのどれかである大学。空のときは条件なし。
+		/// </summary>
+		private string JKDaigaku50 = "";
+
 		private void btnDaigakuA_Click(object sender, System.EventArgs e)
 		{
+			JKDaigaku50 = "あいうえお";
+			lblDaigaku50.Text = "あ行";
 		}
 
 		private void btnJKOption_Click(object sender, System.EventArgs e)
@@ -1876,6 +1883,46 @@ namespace Xam17G_S
 
 		private void MenuTResultExp_Click(object sender, System.EventArgs e)
 		{
+			if (!chkJKNendo2016.Checked && !chkJKNendo2017.Checked)
+			{
+				System.Windows.Forms.MessageBox.Show(this, "年度を選択してください。", Text);
+				return;
+			}
+			using (System.Windows.Forms.SaveFileDialog dialog = new System.Windows.Forms.SaveFileDialog())
+			{
+				dialog.Filter = "CSV ファイル (*.csv)|*.csv";
+				dialog.FileName = "T_Result.csv";
+				if (dialog.ShowDialog(this) != System.Windows.Forms.DialogResult.OK)
+				{
+					return;
+				}
+				int count = ExportTResult(dialog.FileName);
+				System.Windows.Forms.MessageBox.Show(this, count + "件エクスポートしました。", Text);
+			}
+		}
+
+		/// <summary>
+		/// T_Result の見出しと、年度・地域・大学の条件に合う行をファイルの順に path へ書き、書いた行の数を返す。
+		/// 地域の一覧が空のときはどの地域も条件に合う。
+		/// </summary>
+		internal int ExportTResult(string path)
+		{
+			System.Collections.Generic.List<string[]> rows = Csv.ReadRows(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "T_Result.csv"));
+			System.Collections.Generic.List<string[]> result = new System.Collections.Generic.List<string[]>();
+			result.Add(rows[0]);
+			for (int i = 1; i < rows.Count; i++)
+			{
+				string[] row = rows[i];
+				bool nendo = (row[0] == "2016" && chkJKNendo2016.Checked) || (row[0] == "2017" && chkJKNendo2017.Checked);
+				bool tiiki = lboxJKTiiki.Items.Count == 0 || lboxJKTiiki.Items.Contains(row[1]);
+				bool daigaku = JKDaigaku50.Length == 0 || (row[3].Length > 0 && JKDaigaku50.IndexOf(row[3][0]) >= 0);
+				if (nendo && tiiki && daigaku)
+				{
+					result.Add(row);
+				}
+			}
+			Csv.WriteRows(path, result);
+			return result.Count - 1;
 		}
 	}
 }

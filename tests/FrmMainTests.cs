@@ -46,5 +46,47 @@ namespace Xam17G_S.Tests
 				Assert.False(form.pnlTiiki.Visible);
 			}
 		}
+
+		[Fact]
+		public void ExportWritesTheRowsOfTheCheckedYearChosenRegionAndARow()
+		{
+			using (frmMain form = new frmMain())
+			{
+				form.Show();
+				form.chkJKNendo2017.Checked = true;
+				form.btnJKOption.PerformClick();
+				form.btnTiiki東京.PerformClick();
+				form.btnDaigakuA.PerformClick();
+				Assert.Equal("あ行", form.lblDaigaku50.Text);
+				string path = System.IO.Path.GetTempFileName();
+				Assert.Equal(2, form.ExportTResult(path));
+				Assert.Equal(new[] { Header, "2017,東京,お茶の水女子大学,おちゃのみず,合格", "2017,東京,宇都宮大学,うつのみや,合格" }, System.IO.File.ReadAllLines(path));
+				System.IO.File.Delete(path);
+			}
+		}
+
+		[Fact]
+		public void ExportWithoutRegionOrUniversityWritesEveryRowOfTheCheckedYear()
+		{
+			using (frmMain form = new frmMain())
+			{
+				form.Show();
+				form.chkJKNendo2016.Checked = true;
+				string path = System.IO.Path.GetTempFileName();
+				Assert.Equal(5, form.ExportTResult(path));
+				Assert.Equal(new[]
+				{
+					Header,
+					"2016,東京,青山学院大学,あおやまがくいん,合格",
+					"2016,大阪,大阪大学,おおさか,不合格",
+					"2016,愛知,愛知大学,あいち,合格",
+					"2016,京都,京都大学,きょうと,不合格",
+					"2016,北海道,北海道大学,ほっかいどう,合格",
+				}, System.IO.File.ReadAllLines(path));
+				System.IO.File.Delete(path);
+			}
+		}
+
+		private const string Header = "年度,地域,大学,よみ,結果";
 	}
 }
